@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.IO;
@@ -80,19 +81,20 @@ namespace ReplaceInFiles
             // gives two patterns. A box holding only spaces gives none, so no files are touched
             // and the count is 0.
             kapsamlar = tumKapsamlar.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+            HashSet<string> islenenDosyalar = new HashSet<string>();
 
             foreach (string kapsam in kapsamlar)
             {
                 // This is read once per pattern, so every pattern in a run uses the same checkbox
                 // state because the options group is disabled.
                 SearchOption aramaSecenekleri = altKlasorlerDahilCheckBox.Checked ? SearchOption.AllDirectories : SearchOption.TopDirectoryOnly;
-                // Each pattern is searched on its own. A file matched by two patterns is visited
-                // twice. The second visit lists it again only if that second replacement changes
-                // its content again.
+                // Each pattern is searched on its own, so a file can be matched by two patterns.
+                // It is processed and listed only the first time it is found in this run.
                 string[] tumDosyalar = Directory.GetFiles(klasorTextBox.Text, kapsam, aramaSecenekleri);
 
                 foreach (var dosya in tumDosyalar)
                 {
+                    if (!islenenDosyalar.Add(dosya)) continue;
                     bool basarili = DosyadaDegistirmeIslemiYap(dosya);
                     if (basarili) degisenDosyalarListBox.Items.Add(dosya);
                     // DoEvents lets the window repaint and handle input between files. The
@@ -109,6 +111,7 @@ namespace ReplaceInFiles
             eskiYeniMetinGroupBox.Enabled = false;
             seceneklerGroupBox.Enabled = false;
             degisenDosyalarGroupBox.Enabled = false;
+            degistirButton.Enabled = false;
             hakkindaButton.Enabled = false;
             kapatButton.Enabled = false;
             degisenDosyalarListBox.Items.Clear();
@@ -120,6 +123,7 @@ namespace ReplaceInFiles
             eskiYeniMetinGroupBox.Enabled = true;
             seceneklerGroupBox.Enabled = true;
             degisenDosyalarGroupBox.Enabled = true;
+            degistirButton.Enabled = true;
             hakkindaButton.Enabled = true;
             kapatButton.Enabled = true;
             // Saving the list makes sense only when at least one file changed.
@@ -341,6 +345,7 @@ namespace ReplaceInFiles
             AyarlariOkuUygula();
             // Settings are read first because they supply the language file name used here.
             Dil.DilDosyasiOku(_dilDosyasi);
+            Genel.MesajBasliklariniDilDosyasindanOku();
             DilDosyasiUygula();
         }
 
