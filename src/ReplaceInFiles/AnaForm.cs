@@ -90,7 +90,7 @@ namespace ReplaceInFiles
                 SearchOption aramaSecenekleri = altKlasorlerDahilCheckBox.Checked ? SearchOption.AllDirectories : SearchOption.TopDirectoryOnly;
                 // Each pattern is searched on its own, so a file can be matched by two patterns.
                 // It is processed and listed only the first time it is found in this run.
-                string[] tumDosyalar = Directory.GetFiles(klasorTextBox.Text, kapsam, aramaSecenekleri);
+                List<string> tumDosyalar = DosyalariBul(klasorTextBox.Text, kapsam, aramaSecenekleri);
 
                 foreach (var dosya in tumDosyalar)
                 {
@@ -104,6 +104,24 @@ namespace ReplaceInFiles
                 }
             }
             DegistirmeIslemindenSonrakiIslemleriYap(degisenDosyalarListBox.Items.Count);
+        }
+
+        /// <summary>
+        /// Finds the files that match the pattern, as Directory.GetFiles does, but skips a folder that
+        /// cannot be read instead of failing the whole search.
+        /// </summary>
+        private static List<string> DosyalariBul(string klasor, string kapsam, SearchOption aramaSecenekleri)
+        {
+            List<string> dosyalar = new List<string>();
+            try
+            {
+                dosyalar.AddRange(Directory.GetFiles(klasor, kapsam));
+                if (aramaSecenekleri == SearchOption.AllDirectories)
+                    foreach (string altKlasor in Directory.GetDirectories(klasor))
+                        dosyalar.AddRange(DosyalariBul(altKlasor, kapsam, aramaSecenekleri));
+            }
+            catch (UnauthorizedAccessException) { }
+            return dosyalar;
         }
 
         private void DegistirmeIslemindenOncekiIslemleriYap()

@@ -106,6 +106,12 @@ namespace ReplaceInFiles.Tests
             Butonla(form, "Save");
         }
 
+        /// <summary>Sets a folder's access rights with chmod, as <paramref name="kip"/> gives them.</summary>
+        public static void IzinVer(string klasor, string kip)
+        {
+            System.Diagnostics.Process.Start("chmod", kip + " \"" + klasor + "\"").WaitForExit();
+        }
+
         /// <summary>The program's own version, which Application.ProductVersion gives inside it.</summary>
         public static string Surum
         {

@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -99,11 +100,19 @@ namespace ReplaceInFiles.Tests
                 Assert.Equal("Files Changed: 3", s.Kontrol<ToolStripStatusLabel>("mesajStatusLabel").Text);
                 Assert.True(s.Kontrol<Button>("listeyiKaydetButton").Enabled);
 
+                // A subfolder that cannot be read is skipped, and the rest of the run goes on.
+                Directory.CreateDirectory(s.Yol("kapali"));
+                File.WriteAllText(s.Yol(Path.Combine("kapali", "kapali.txt")), "foo");
+                AnaFormSurucusu.IzinVer(s.Yol("kapali"), "000");
+                Assert.Throws<UnauthorizedAccessException>(() => Directory.GetFiles(s.Yol("kapali")));
                 s.Kontrol<CheckBox>("altKlasorlerDahilCheckBox").Checked = true;
-                s.Tikla("degistirButton");
+                try { s.Tikla("degistirButton"); }
+                finally { AnaFormSurucusu.IzinVer(s.Yol("kapali"), "755"); }
 
                 Assert.Equal("bar", File.ReadAllText(s.Yol(Path.Combine("alt", "alt.txt"))));
+                Assert.Equal("foo", File.ReadAllText(s.Yol(Path.Combine("kapali", "kapali.txt"))));
                 Assert.Equal(new[] { s.Yol(Path.Combine("alt", "alt.txt")) }, s.Liste());
+                Assert.True(s.Kontrol<Button>("degistirButton").Enabled);
             }
         }
 
