@@ -349,6 +349,7 @@ namespace ReplaceInFiles
             this.Name = "AnaForm";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Replace in Files";
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.AnaForm_FormClosing);
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.AnaForm_FormClosed);
             this.Load += new System.EventHandler(this.AnaForm_Load);
             this.eskiYeniMetinGroupBox.ResumeLayout(false);

@@ -98,8 +98,8 @@ namespace ReplaceInFiles
                     bool basarili = DosyadaDegistirmeIslemiYap(dosya);
                     if (basarili) degisenDosyalarListBox.Items.Add(dosya);
                     // DoEvents lets the window repaint and handle input between files. The
-                    // controls disabled beforehand stop another run or a close from starting
-                    // mid-loop.
+                    // controls disabled beforehand, and AnaForm_FormClosing for the title-bar close
+                    // box, stop another run or a close from starting mid-loop.
                     System.Windows.Forms.Application.DoEvents();
                 }
             }
@@ -439,6 +439,12 @@ namespace ReplaceInFiles
             x.SetValue("Main Window", "Folder", klasorTextBox.Text);
             x.SetValue("Main Window", "File Types", dosyaTurleriTextBox.Text);
             x.SetValue("Main Window", "Include Subfolders", altKlasorlerDahilCheckBox.Checked);
+        }
+
+        private void AnaForm_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            // The Close button is disabled only while a run is going on; the close box waits as well.
+            if (!kapatButton.Enabled) e.Cancel = true;
         }
 
         private void AnaForm_FormClosed(object sender, FormClosedEventArgs e)
